@@ -5,6 +5,7 @@ using FlashCard7BL.Interficies;
 using System.Data.SqlClient;
 using System.Data.Linq;
 using System.Diagnostics;
+using System.Configuration;
 
 namespace FlashCard7DAL
 {
@@ -23,7 +24,8 @@ namespace FlashCard7DAL
             builder.DataSource = dataSource;
             builder.InitialCatalog = initialCatalog;
             builder.IntegratedSecurity = integratedSecurity;
-            dataContext = new DataContext(builder.ConnectionString);
+            ConnectionStringSettings setting = ConfigurationManager.ConnectionStrings["FlashCards7ConnectionString"];
+            dataContext = new DataContext(setting != null ? setting.ConnectionString : builder.ConnectionString);
         }
 
         public Paquet GetPaquet(string paquetId)
@@ -53,10 +55,7 @@ namespace FlashCard7DAL
             Rol rol;
 
             int id = int.Parse(rolId);
-            builder.DataSource = dataSource;
-            builder.InitialCatalog = initialCatalog;
-            builder.IntegratedSecurity = integratedSecurity;
-            dataContext = new DataContext(builder.ConnectionString);
+            CreaDataContext();
             rol = (from r in dataContext.GetTable<Rol>() where r.Id == id select r).First();
             
             return rol;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows;
-using FlashCard7.FlashCard;
 using System.ServiceModel;
 
 namespace FlashCard7

@@ -58,7 +58,9 @@ namespace FlashCard7
             this.txtEmail.Text = UsuariEditant.Email;
             this.txtLogin.Text = UsuariEditant.Login;
             this.txtNom.Text = UsuariEditant.Nom;
-            this.cmbRol.SelectedItem = UsuariEditant.RolE;
+            foreach (Rol rol in this.cmbRol.Items)
+                if (rol.Id == UsuariEditant.Rol)
+                    this.cmbRol.SelectedItem = rol;
         }
 
         private void btnAccepta_Click(object sender, RoutedEventArgs e)
