@@ -1,4 +1,6 @@
 using System.Linq;
+using System.Net;
+using System.Xml.Linq;
 using FlashCard7BL.Interficies;
 using FlashCard7DAL;
 using Xunit;
@@ -33,6 +35,23 @@ namespace FlashCard7.Tests
             Assert.Equal(new[] { "hello", "bye" }, u.Paquets.Single().Targetes.Select(t => t.TitolFront));
             Assert.Null(bl.LoginUsuari("login1", "wrong"));
             Assert.Null(bl.LoginUsuari("nobody", "secret"));
+        }
+
+        [Fact]
+        public void RestLoginGivesTheUserAsXmlOrTheNilUser()
+        {
+            int id = servei.Usuari("rest1", 0m).Id;
+            XNamespace ns = "http://schemas.datacontract.org/2004/07/FlashCard7BL.Interficies";
+
+            using (WebClient web = new WebClient())
+            {
+                XElement u = XElement.Parse(web.DownloadString(servei.Rest + "/login/rest1/secret"));
+                Assert.Equal(id, (int)u.Element(ns + "Id"));
+                Assert.Equal("Usuari", (string)u.Element(ns + "RolE").Element(ns + "Nom"));
+
+                XElement cap = XElement.Parse(web.DownloadString(servei.Rest + "/login/rest1/wrong"));
+                Assert.True((bool)cap.Attribute(XNamespace.Get("http://www.w3.org/2001/XMLSchema-instance") + "nil"));
+            }
         }
 
         [Fact]

@@ -20,6 +20,8 @@ namespace FlashCard7.Tests
         readonly ServiceHost host;
         readonly ChannelFactory<IBL> factory;
         public readonly IBL BL;
+        /// <summary>The address of the host's second endpoint, IBL over webHttpBinding.</summary>
+        public readonly string Rest;
 
         public Servei()
         {
@@ -30,6 +32,7 @@ namespace FlashCard7.Tests
             host = FlashCard7BL.Program.ObreServei();
             factory = new ChannelFactory<IBL>(new BasicHttpBinding(), host.Description.Endpoints[0].Address);
             BL = factory.CreateChannel();
+            Rest = host.Description.Endpoints[1].Address.Uri.ToString();
         }
 
         /// <summary>Runs one parameterized INSERT and gives the new row's Id.</summary>
