@@ -30,7 +30,7 @@ namespace FlashCard7BL.Interficies
         #endregion
 
         #region USUARI
-        [WebGet(UriTemplate = "/login/{sLogin}/{sContrasenya}")]
+        [WebInvoke(UriTemplate = "/login/{sLogin}")]
         [OperationContract]
         Usuari LoginUsuari(String sLogin, String sContrasenya);
 

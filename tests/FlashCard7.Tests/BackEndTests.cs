@@ -45,13 +45,24 @@ namespace FlashCard7.Tests
 
             using (WebClient web = new WebClient())
             {
-                XElement u = XElement.Parse(web.DownloadString(servei.Rest + "/login/rest1/secret"));
+                web.Headers[HttpRequestHeader.ContentType] = "application/xml";
+                XElement u = XElement.Parse(web.UploadString(servei.Rest + "/login/rest1", Contrasenya("secret")));
                 Assert.Equal(id, (int)u.Element(ns + "Id"));
                 Assert.Equal("Usuari", (string)u.Element(ns + "RolE").Element(ns + "Nom"));
 
-                XElement cap = XElement.Parse(web.DownloadString(servei.Rest + "/login/rest1/wrong"));
+                web.Headers[HttpRequestHeader.ContentType] = "application/xml";
+                XElement cap = XElement.Parse(web.UploadString(servei.Rest + "/login/rest1", Contrasenya("wrong")));
                 Assert.True((bool)cap.Attribute(XNamespace.Get("http://www.w3.org/2001/XMLSchema-instance") + "nil"));
+
+                // The password never goes in the request's path.
+                WebException get = Assert.Throws<WebException>(() => web.DownloadString(servei.Rest + "/login/rest1/secret"));
+                Assert.Equal(HttpStatusCode.NotFound, ((HttpWebResponse)get.Response).StatusCode);
             }
+        }
+
+        static string Contrasenya(string contrasenya)
+        {
+            return new XElement(XNamespace.Get("http://schemas.microsoft.com/2003/10/Serialization/") + "string", contrasenya).ToString();
         }
 
         [Fact]
