@@ -27,7 +27,7 @@ namespace FlashCard7
 
         /// <summary>
         /// Índex per a controlar la posició actual, comença en zero, i quan no n'hi han mes que es queda a
-        /// targetes.Count+1
+        /// targetes.Count-1
         /// </summary>
         private int index;
 
@@ -67,9 +67,8 @@ namespace FlashCard7
         /// </summary>
         private void btnTargetaDreta_Click(object sender, RoutedEventArgs e)
         {
-            // Forward steps stop once index equals Targetes.Count + 1. With 3 cards, index can
-            // reach 4.
-            if (index != oPaquet.Targetes.Count + 1)
+            // Forward steps stop at the last card. With 3 cards, index can reach 2.
+            if (index < oPaquet.Targetes.Count - 1)
             {
                 index++;
             }

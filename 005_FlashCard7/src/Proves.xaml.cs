@@ -23,9 +23,15 @@ namespace FlashCard7
             targeta.DescFront = txtDescFront.Text;
             targeta.TitolBack = txtTitolBack.Text;
             targeta.DescBack = txtDescBack.Text;
-            // int.Parse throws FormatException on empty or non-numeric text. The number is used as
-            // the pack Id of the card.
-            targeta.Paquet = int.Parse(txtPaquet.Text);
+            // The number is used as the pack Id of the card. Empty or non-numeric text inserts
+            // nothing and shows False.
+            int idPaquet;
+            if (!int.TryParse(txtPaquet.Text, out idPaquet))
+            {
+                lblResultat.Content = false.ToString();
+                return;
+            }
+            targeta.Paquet = idPaquet;
 
 
             lblResultat.Content = proxy.InsertDirectTargeta(targeta).ToString();
@@ -33,9 +39,15 @@ namespace FlashCard7
 
         private void btnAfegir_Click(object sender, RoutedEventArgs e)
         {
-            // decimal.Parse follows the current culture's decimal separator and throws on invalid
-            // text. A logged-in user is required, since its Id is read.
-            lblAfegirCredit.Content=proxy.ActualitzaCredit(decimal.Parse(txtCredit.Text),VariablesGlobals.UsuariActual.Id).ToString();
+            // decimal.TryParse follows the current culture's decimal separator; invalid text adds
+            // nothing and shows False. A logged-in user is required, since its Id is read.
+            decimal dCredit;
+            if (!decimal.TryParse(txtCredit.Text, out dCredit))
+            {
+                lblAfegirCredit.Content = false.ToString();
+                return;
+            }
+            lblAfegirCredit.Content=proxy.ActualitzaCredit(dCredit,VariablesGlobals.UsuariActual.Id).ToString();
         }
        
     }

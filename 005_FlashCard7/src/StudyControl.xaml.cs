@@ -34,13 +34,11 @@ namespace FlashCard7
         /// </summary>
         public void CarregaPaquets()
         {
-            // Without a user or without decks, the panel is not cleared and keeps the buttons it
-            // already has.
+            // Clearing first means that reloading replaces the buttons and their handlers
+            // rather than adding more, and that without a user or without decks none are left.
+            this.wpPaquets.Children.Clear();
             if (VariablesGlobals.UsuariActual != null && VariablesGlobals.UsuariActual.Paquets.Count > 0)
             {
-                // Clearing first means that reloading replaces the buttons and their handlers
-                // rather than adding more.
-                this.wpPaquets.Children.Clear();
                 PaquetButton pb;
 
                 foreach (var item in VariablesGlobals.UsuariActual.Paquets)
