@@ -34,7 +34,7 @@ namespace FlashCard7DAL
             Paquet paquet;
 
             CreaDataContext();
-            paquet = (from p in dataContext.GetTable<Paquet>() where p.Id == id select p).First();
+            paquet = (from p in dataContext.GetTable<Paquet>() where p.Id == id select p).FirstOrDefault();
 
             if (paquet != null)
                 paquet.Targetes = (from t in dataContext.GetTable<Targeta>() where t.Paquet == paquet.Id select t).ToList<Targeta>();
@@ -83,7 +83,7 @@ namespace FlashCard7DAL
                     }
                 }
             }
-            catch
+            catch (InvalidOperationException)
             {
                 usuari = null;
             }

@@ -39,6 +39,7 @@ namespace FlashCard7ServiceStub
 
         static Paquet Map(BL.Paquet p)
         {
+            if (p == null) return null;
             return new Paquet { idPaquet = p.Id.ToString(), titol = p.Nom, descripcio = p.Descripcio, preu = (double)p.Preu };
         }
 
