@@ -355,7 +355,7 @@ namespace SqlServerStub
             byte type = r.ReadByte();
             switch (type)
             {
-                case 0xE7:
+                case NVARCHAR:
                 case 0xA7:
                 case 0xEF:
                 case 0xAF:
@@ -377,7 +377,7 @@ namespace SqlServerStub
                         if (length == 0xFFFF) return null;
                         bytes = r.ReadBytes(length);
                     }
-                    return (type == 0xE7 || type == 0xEF) ? Unicode.GetString(bytes) : Encoding.GetEncoding(1252).GetString(bytes);
+                    return (type == NVARCHAR || type == 0xEF) ? Unicode.GetString(bytes) : Encoding.GetEncoding(1252).GetString(bytes);
                 case 0x6C:
                 case 0x6A:
                     {
