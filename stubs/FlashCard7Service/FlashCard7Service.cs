@@ -1,6 +1,6 @@
-// Stand-in for the outside service FlashCard7Service that part 003's client was generated against, which
-// can't be had: not that service. It serves the iDAL contract as the client expects it and hands each call
-// on to the project's DAL, mapping the types.
+// Stand-in for the outside service FlashCard7Service that FlashCard7Mobile.DALservice's client was generated
+// against, which can't be had: not that service. It serves the iDAL contract as the client expects it and
+// hands each call on to the project's DAL, mapping the types.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

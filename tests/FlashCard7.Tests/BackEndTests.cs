@@ -7,7 +7,7 @@ using Xunit;
 
 namespace FlashCard7.Tests
 {
-    /// <summary>The back end's jobs, through a WCF client of IBL against the hosted DAL.</summary>
+    /// <summary>The back end's operations, through a WCF client of IBL against the hosted DAL.</summary>
     [Collection("Servei")]
     public class BackEndTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace FlashCard7.Tests
 {
-    /// <summary>The mobile client (003) through its example, against the FlashCard7Service stand-in.</summary>
+    /// <summary>The mobile client of FlashCard7Mobile.DALservice through its example, against the FlashCard7Service stand-in.</summary>
     [Collection("Servei")]
     public class MobileClientTests
     {

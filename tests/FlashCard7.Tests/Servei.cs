@@ -68,7 +68,7 @@ namespace FlashCard7.Tests
             return paquet;
         }
 
-        /// <summary>A new user through the job InsertOrEditUsuari, logged in to read it back.</summary>
+        /// <summary>A new user through InsertOrEditUsuari, logged in to read it back.</summary>
         public Usuari Usuari(string login, decimal credit, int rol = 2)
         {
             Assert.True(BL.InsertOrEditUsuari(new Usuari { Login = login, Contrasenya = "secret", Nom = "Nom " + login, Cognom1 = "Cognom", Email = login + "@flashcard7.example", Credit = credit, RolE = new Rol { Id = rol } }));

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace FlashCard7.Tests
 {
-    /// <summary>The typed context (001) through its example, over the same database.</summary>
+    /// <summary>The typed context of FlashCard7BL_DAL through its example, over the same database.</summary>
     [Collection("Servei")]
     public class TypedContextTests
     {
