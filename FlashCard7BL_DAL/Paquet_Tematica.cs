@@ -203,4 +203,3 @@ namespace FlashCard7BL_DAL
 		}
 	}
 }
-#pragma warning restore 1591

@@ -147,4 +147,3 @@ namespace FlashCard7BL_DAL
 		}
 	}
 }
-#pragma warning restore 1591

@@ -230,4 +230,3 @@ namespace FlashCard7BL_DAL
 		}
 	}
 }
-#pragma warning restore 1591
